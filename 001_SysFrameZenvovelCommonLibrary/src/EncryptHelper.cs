@@ -1,0 +1,44 @@
+namespace SysFrame.Zenvovel.Common.Library
+{
+    public class EncryptHelper : EncryptInterface.EncryptInterface
+    {
+        /// <summary>
+        /// 加密算法
+        /// </summary>
+        public long Encrpt(int code)
+        {
+            long equation = code * 11 + 11111; 
+            long odd = OddEvenChange(equation);
+            return odd; 
+        }
+
+
+        /// <summary>
+        /// 奇偶交换
+        /// </summary>
+        private long OddEvenChange(long code)
+        {
+            string strCode = code.ToString();
+            char[] arrCode = new char[strCode.Length]; 
+            int i; 
+            for (i = 0; i < strCode.Length; i++)
+            {
+                arrCode[i] = strCode[i];
+            }
+            int j;
+            char aaa;
+            for (j = 0; j < arrCode.Length; j++)
+            {
+                if (j + 1 < arrCode.Length)
+                {
+                    aaa = arrCode[j + 1];
+                    arrCode[j + 1] = arrCode[j];
+                    arrCode[j] = aaa;
+                    j++;
+                }
+            }
+            string newCode = new string(arrCode);
+            return long.Parse(newCode);
+        }
+    }
+}
