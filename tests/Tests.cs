@@ -10,6 +10,8 @@ public class Tests
     {
         EncryptInterface.EncryptInterface encrypt = new EncryptHelper();
         Assert.Equal(21644, encrypt.Encrpt(123));
+        Assert.Equal(2200101111, encrypt.Encrpt(200000000));
+        Assert.Equal(-1889, encrypt.Encrpt(-2000));
     }
 
     [Fact]

@@ -7,7 +7,7 @@ namespace SysFrame.Zenvovel.Common.Library
         /// </summary>
         public long Encrpt(int code)
         {
-            long equation = code * 11 + 11111; 
+            long equation = (long)code * 11 + 11111; 
             long odd = OddEvenChange(equation);
             return odd; 
         }
@@ -18,7 +18,7 @@ namespace SysFrame.Zenvovel.Common.Library
         /// </summary>
         private long OddEvenChange(long code)
         {
-            string strCode = code.ToString();
+            string strCode = System.Math.Abs(code).ToString();
             char[] arrCode = new char[strCode.Length]; 
             int i; 
             for (i = 0; i < strCode.Length; i++)
@@ -38,7 +38,7 @@ namespace SysFrame.Zenvovel.Common.Library
                 }
             }
             string newCode = new string(arrCode);
-            return long.Parse(newCode);
+            return System.Math.Sign(code) * long.Parse(newCode);
         }
     }
 }
