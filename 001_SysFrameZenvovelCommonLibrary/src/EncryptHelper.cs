@@ -8,8 +8,7 @@ namespace SysFrame.Zenvovel.Common.Library
         public long Encrpt(int code)
         {
             long equation = (long)code * 11 + 11111; 
-            long odd = OddEvenChange(equation);
-            return odd; 
+            return OddEvenChange(equation);
         }
 
 
@@ -26,14 +25,14 @@ namespace SysFrame.Zenvovel.Common.Library
                 arrCode[i] = strCode[i];
             }
             int j;
-            char aaa;
+            char swap;
             for (j = 0; j < arrCode.Length; j++)
             {
                 if (j + 1 < arrCode.Length)
                 {
-                    aaa = arrCode[j + 1];
+                    swap = arrCode[j + 1];
                     arrCode[j + 1] = arrCode[j];
-                    arrCode[j] = aaa;
+                    arrCode[j] = swap;
                     j++;
                 }
             }
